@@ -14,6 +14,8 @@ namespace ExplosivePunches
         public static float radius = 5f;
         public override void OnApplicationStart()
         {
+            Preferences.CreatePrefs();
+            Preferences.GetValues();
             MenuCategory category = MenuManager.CreateCategory("Explosive Punches", Color.red);
             category.CreateBoolElement("Enabled", Color.white, Enabled, new Action<bool>((v) => { Enabled = v; }));
             category.CreateFloatElement("Explosion Force Multiplier", Color.white, mult, new Action<float>((v) => { mult = v; }), 0.1f, -100, 100, true);
