@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 using HarmonyLib;
 using MelonLoader;
@@ -17,9 +16,9 @@ namespace ExplosivePunches
             Preferences.CreatePrefs();
             Preferences.GetValues();
             MenuCategory category = MenuManager.CreateCategory("Explosive Punches", Color.red);
-            category.CreateBoolElement("Enabled", Color.white, Enabled, new Action<bool>((v) => { Enabled = v; }));
-            category.CreateFloatElement("Explosion Force Multiplier", Color.white, mult, new Action<float>((v) => { mult = v; }), 0.1f, -100, 100, true);
-            category.CreateFloatElement("Explosion Radius", Color.white, radius, new Action<float>((v) => { radius = v; }), 0.25f, -100, 100, true);
+            category.CreateBoolElement("Enabled", Color.white, Enabled, v => Enabled = v);
+            category.CreateFloatElement("Explosion Force Multiplier", Color.white, mult, v => mult = v, 0.1f, -100, 100, true);
+            category.CreateFloatElement("Explosion Radius", Color.white, radius, v => radius = v, 0.25f, -100, 100, true);
         }
         
         [HarmonyPatch(typeof(HandSFX), nameof(HandSFX.PunchAttack))]
